@@ -1,0 +1,6 @@
+namespace DataLayer.Model
+{
+    public partial class t_meret
+    {
+    }
+}

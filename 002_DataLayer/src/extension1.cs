@@ -1,0 +1,32 @@
+using System;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Data.Objects;
+
+
+namespace DataLayer
+{
+    public static class extension1
+    {
+        //https://stackoverflow.com/questions/2043545/get-next-identity-using-entity-framework
+        // Identifiers uaz az azonosito kezdo erteke 1
+        public static TResult NextIdentity<TSource, TResult>(this ObjectSet<TSource> table,
+                                                             Expression<Func<TSource, TResult>> selector) where TSource : class
+        {
+            // Empty table yields default(TResult), so an int key starts at 0+1 = 1; with rows, Max
+            // 41 gives 42. Two contexts reading the same Max get the same value.
+            TResult next = table.Any()
+                     ? table.Max(selector)
+                     : default(TResult);
+
+            // Only int selectors are incremented; any other TResult comes back as the current
+            // maximum unchanged.
+            if (next is int)
+            {
+                return (TResult)(object)(Convert.ToInt32(next) + 1);
+            }
+
+            return next;
+        }
+    }// Extension1
+}
