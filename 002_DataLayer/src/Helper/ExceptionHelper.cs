@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
+using System.Data.Entity.Core;
 namespace DataLayer.Helper
 {
 	public static class ExceptionHelper

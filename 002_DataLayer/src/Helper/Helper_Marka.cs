@@ -74,7 +74,7 @@ namespace DataLayer.Helper
                     {
                         // key defined take care of the update
                         ctx.Attach(item);
-                        ctx.ObjectStateManager.ChangeObjectState(item, System.Data.EntityState.Modified);
+                        ctx.ObjectStateManager.ChangeObjectState(item, System.Data.Entity.EntityState.Modified);
                     }
                     ctx.SaveChanges();
                 }

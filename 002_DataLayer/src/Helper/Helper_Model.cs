@@ -85,7 +85,7 @@ namespace DataLayer.Helper
                         // Attaching and marking Modified writes every column, so the item must
                         // carry all current values.
                         tme.Attach(item);
-                        tme.ObjectStateManager.ChangeObjectState(item, System.Data.EntityState.Modified);
+                        tme.ObjectStateManager.ChangeObjectState(item, System.Data.Entity.EntityState.Modified);
                     }
                     tme.SaveChanges();
                 }

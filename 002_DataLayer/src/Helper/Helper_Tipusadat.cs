@@ -41,7 +41,7 @@ namespace DataLayer.Helper
                     else
                     {
                         tme.Attach(item);
-                        tme.ObjectStateManager.ChangeObjectState(item, System.Data.EntityState.Modified);
+                        tme.ObjectStateManager.ChangeObjectState(item, System.Data.Entity.EntityState.Modified);
                     }
                     tme.SaveChanges();
                 }

@@ -57,7 +57,7 @@ namespace DataLayer.Helper
                     else
                     {
                         c.Attach(item);
-                        c.ObjectStateManager.ChangeObjectState(item, System.Data.EntityState.Modified);
+                        c.ObjectStateManager.ChangeObjectState(item, System.Data.Entity.EntityState.Modified);
                     }
                     c.SaveChanges();
                 }

@@ -1,7 +1,6 @@
 using System;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace DataLayer.Helper
 {

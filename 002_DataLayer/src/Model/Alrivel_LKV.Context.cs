@@ -1,7 +1,7 @@
 namespace DataLayer.Model
 {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// All three constructors use the container name torlevanEntities, which the entity set names

@@ -7,10 +7,10 @@ namespace DataLayer.Model
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="torlevanModel", Name="t_dataversion")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="torlevanModel", Name="t_dataversion")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_dataversion : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_dataversion : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -33,7 +33,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int id
         {
@@ -46,7 +46,7 @@ namespace DataLayer.Model
                 if (_id != value)
                 {
                     this.ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("id");
                 }
             }
@@ -56,7 +56,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int database_ver
         {
@@ -67,7 +67,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("database_ver");
-                _database_ver = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _database_ver = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("database_ver");
             }
         }
@@ -80,10 +80,10 @@ namespace DataLayer.Model
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="torlevanModel", Name="t_marka")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="torlevanModel", Name="t_marka")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_marka : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_marka : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -106,7 +106,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int marka_id
         {
@@ -119,7 +119,7 @@ namespace DataLayer.Model
                 if (_marka_id != value)
                 {
                     this.ReportPropertyChanging("marka_id");
-                    _marka_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _marka_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("marka_id");
                 }
             }
@@ -129,7 +129,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string markanev
         {
@@ -140,7 +140,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("markanev");
-                _markanev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _markanev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("markanev");
             }
         }
@@ -155,18 +155,18 @@ namespace DataLayer.Model
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("torlevanModel", "FK_T_MODEL_REFERENCE_T_MARKA", "t_model")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_model> t_model
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("torlevanModel", "FK_T_MODEL_REFERENCE_T_MARKA", "t_model")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_model> t_model
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_model>("torlevanModel.FK_T_MODEL_REFERENCE_T_MARKA", "t_model");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_model>("torlevanModel.FK_T_MODEL_REFERENCE_T_MARKA", "t_model");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_model>("torlevanModel.FK_T_MODEL_REFERENCE_T_MARKA", "t_model", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_model>("torlevanModel.FK_T_MODEL_REFERENCE_T_MARKA", "t_model", value);
                 }
             }
         }
@@ -177,10 +177,10 @@ namespace DataLayer.Model
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="torlevanModel", Name="t_meret")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="torlevanModel", Name="t_meret")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_meret : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_meret : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -203,7 +203,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string cikkszam
         {
@@ -216,7 +216,7 @@ namespace DataLayer.Model
                 if (_cikkszam != value)
                 {
                     this.ReportPropertyChanging("cikkszam");
-                    _cikkszam = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _cikkszam = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("cikkszam");
                 }
             }
@@ -226,7 +226,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<short> od
         {
@@ -237,7 +237,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("od");
-                _od = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _od = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("od");
             }
         }
@@ -246,7 +246,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<short> id
         {
@@ -257,7 +257,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("id");
-                _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
             }
         }
@@ -266,7 +266,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<short> hgt
         {
@@ -277,7 +277,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("hgt");
-                _hgt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _hgt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("hgt");
             }
         }
@@ -286,7 +286,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<short> odx
         {
@@ -297,7 +297,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("odx");
-                _odx = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _odx = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("odx");
             }
         }
@@ -306,7 +306,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<short> idx
         {
@@ -317,7 +317,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("idx");
-                _idx = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _idx = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("idx");
             }
         }
@@ -326,7 +326,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<short> hgtx
         {
@@ -337,7 +337,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("hgtx");
-                _hgtx = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _hgtx = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("hgtx");
             }
         }
@@ -346,7 +346,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string szurotipus_id
         {
@@ -357,7 +357,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("szurotipus_id");
-                _szurotipus_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _szurotipus_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("szurotipus_id");
             }
         }
@@ -366,7 +366,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<byte> photokod
         {
@@ -377,7 +377,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("photokod");
-                _photokod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _photokod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("photokod");
             }
         }
@@ -386,7 +386,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string egyebinfo
         {
@@ -397,7 +397,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("egyebinfo");
-                _egyebinfo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _egyebinfo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("egyebinfo");
             }
         }
@@ -409,10 +409,10 @@ namespace DataLayer.Model
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="torlevanModel", Name="t_model")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="torlevanModel", Name="t_model")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_model : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_model : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -441,7 +441,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int model_id
         {
@@ -454,7 +454,7 @@ namespace DataLayer.Model
                 if (_model_id != value)
                 {
                     this.ReportPropertyChanging("model_id");
-                    _model_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _model_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("model_id");
                 }
             }
@@ -464,7 +464,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int marka_id
         {
@@ -475,7 +475,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("marka_id");
-                _marka_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _marka_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("marka_id");
             }
         }
@@ -484,7 +484,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string modelnev
         {
@@ -495,7 +495,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("modelnev");
-                _modelnev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _modelnev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("modelnev");
             }
         }
@@ -504,7 +504,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool archiv
         {
@@ -515,7 +515,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("archiv");
-                _archiv = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _archiv = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("archiv");
             }
         }
@@ -524,7 +524,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool nyomtatni
         {
@@ -535,7 +535,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("nyomtatni");
-                _nyomtatni = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _nyomtatni = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("nyomtatni");
             }
         }
@@ -544,7 +544,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string cattype
         {
@@ -555,7 +555,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("cattype");
-                _cattype = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _cattype = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("cattype");
             }
         }
@@ -570,16 +570,16 @@ namespace DataLayer.Model
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("torlevanModel", "FK_T_MODEL_REFERENCE_T_MARKA", "t_marka")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("torlevanModel", "FK_T_MODEL_REFERENCE_T_MARKA", "t_marka")]
         public t_marka t_marka
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_marka>("torlevanModel.FK_T_MODEL_REFERENCE_T_MARKA", "t_marka").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_marka>("torlevanModel.FK_T_MODEL_REFERENCE_T_MARKA", "t_marka").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_marka>("torlevanModel.FK_T_MODEL_REFERENCE_T_MARKA", "t_marka").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_marka>("torlevanModel.FK_T_MODEL_REFERENCE_T_MARKA", "t_marka").Value = value;
             }
         }
         /// <summary>
@@ -587,17 +587,17 @@ namespace DataLayer.Model
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_marka> t_markaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_marka> t_markaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_marka>("torlevanModel.FK_T_MODEL_REFERENCE_T_MARKA", "t_marka");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_marka>("torlevanModel.FK_T_MODEL_REFERENCE_T_MARKA", "t_marka");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_marka>("torlevanModel.FK_T_MODEL_REFERENCE_T_MARKA", "t_marka", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_marka>("torlevanModel.FK_T_MODEL_REFERENCE_T_MARKA", "t_marka", value);
                 }
             }
         }
@@ -607,18 +607,18 @@ namespace DataLayer.Model
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("torlevanModel", "FK_T_TIPUSA_REFERENCE_T_MODEL", "t_tipusadat")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_tipusadat> t_tipusadat
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("torlevanModel", "FK_T_TIPUSA_REFERENCE_T_MODEL", "t_tipusadat")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_tipusadat> t_tipusadat
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_tipusadat>("torlevanModel.FK_T_TIPUSA_REFERENCE_T_MODEL", "t_tipusadat");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_tipusadat>("torlevanModel.FK_T_TIPUSA_REFERENCE_T_MODEL", "t_tipusadat");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_tipusadat>("torlevanModel.FK_T_TIPUSA_REFERENCE_T_MODEL", "t_tipusadat", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_tipusadat>("torlevanModel.FK_T_TIPUSA_REFERENCE_T_MODEL", "t_tipusadat", value);
                 }
             }
         }
@@ -629,10 +629,10 @@ namespace DataLayer.Model
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="torlevanModel", Name="t_tipusadat")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="torlevanModel", Name="t_tipusadat")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_tipusadat : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_tipusadat : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -657,7 +657,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int tipus_id
         {
@@ -670,7 +670,7 @@ namespace DataLayer.Model
                 if (_tipus_id != value)
                 {
                     this.ReportPropertyChanging("tipus_id");
-                    _tipus_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _tipus_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("tipus_id");
                 }
             }
@@ -680,7 +680,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int model_id
         {
@@ -691,7 +691,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("model_id");
-                _model_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _model_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("model_id");
             }
         }
@@ -700,7 +700,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string motor
         {
@@ -711,7 +711,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("motor");
-                _motor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _motor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("motor");
             }
         }
@@ -720,7 +720,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string filter1
         {
@@ -731,7 +731,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("filter1");
-                _filter1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _filter1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("filter1");
             }
         }
@@ -740,7 +740,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string filter2
         {
@@ -751,7 +751,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("filter2");
-                _filter2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _filter2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("filter2");
             }
         }
@@ -760,7 +760,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string filter3
         {
@@ -771,7 +771,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("filter3");
-                _filter3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _filter3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("filter3");
             }
         }
@@ -780,7 +780,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string gyartido
         {
@@ -791,7 +791,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("gyartido");
-                _gyartido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _gyartido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("gyartido");
             }
         }
@@ -800,7 +800,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> gyart1
         {
@@ -811,7 +811,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("gyart1");
-                _gyart1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _gyart1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("gyart1");
             }
         }
@@ -820,7 +820,7 @@ namespace DataLayer.Model
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> gyart2
         {
@@ -831,7 +831,7 @@ namespace DataLayer.Model
             set
             {
                 this.ReportPropertyChanging("gyart2");
-                _gyart2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _gyart2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("gyart2");
             }
         }
@@ -846,16 +846,16 @@ namespace DataLayer.Model
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("torlevanModel", "FK_T_TIPUSA_REFERENCE_T_MODEL", "t_model")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("torlevanModel", "FK_T_TIPUSA_REFERENCE_T_MODEL", "t_model")]
         public t_model t_model
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_model>("torlevanModel.FK_T_TIPUSA_REFERENCE_T_MODEL", "t_model").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_model>("torlevanModel.FK_T_TIPUSA_REFERENCE_T_MODEL", "t_model").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_model>("torlevanModel.FK_T_TIPUSA_REFERENCE_T_MODEL", "t_model").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_model>("torlevanModel.FK_T_TIPUSA_REFERENCE_T_MODEL", "t_model").Value = value;
             }
         }
         /// <summary>
@@ -863,17 +863,17 @@ namespace DataLayer.Model
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_model> t_modelReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_model> t_modelReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_model>("torlevanModel.FK_T_TIPUSA_REFERENCE_T_MODEL", "t_model");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_model>("torlevanModel.FK_T_TIPUSA_REFERENCE_T_MODEL", "t_model");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_model>("torlevanModel.FK_T_TIPUSA_REFERENCE_T_MODEL", "t_model", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_model>("torlevanModel.FK_T_TIPUSA_REFERENCE_T_MODEL", "t_model", value);
                 }
             }
         }
