@@ -223,7 +223,7 @@ namespace Alrivel.Winapp
         #region SystemSettings
 	    internal static void SystemSettings()
         {
-            using (var form = new frmSystemPrefs2())
+            using (var form = new frmSystemPrefs())
             {
                 form.ShowDialog();
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics;
-using DataLayer.Migrations;
 using System.Data.SqlClient;
 using DataLayer.Model;
 using System.ComponentModel;

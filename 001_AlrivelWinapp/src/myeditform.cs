@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DataLayer.Migrations;
 using Alrivel.Winapp.Properties;
 using System.Diagnostics;
 using Alrivel.Winapp.Forms;

@@ -123,6 +123,11 @@ namespace Alrivel.Winapp.Forms
                 groupBox1.Visible = false;
                 btnUpload.Visible = false;
             }
+            else
+            {
+                // The Admin group lies below the buttons, outside the designed client area.
+                ClientSize = new System.Drawing.Size(groupBox1.Right + 12, groupBox1.Bottom + 12);
+            }
         }
 
         private void btnTipusCikkszamSearch_Click(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using DataLayer.Helper;
 
@@ -19,12 +20,20 @@ namespace Alrivel.Winapp.Forms
         private void frmXRMarkaPickup_Load(object sender, EventArgs e)
         {
             // The search text is trimmed, so surrounding spaces never change the list.
-            lb.DataSource = Helper_XMarka.GetListForGrid(txtSearch.Text.Trim());
+            lb.DataSource = GetList(txtSearch.Text.Trim());
         }
 
         private void txtSearch_TextChanged(object sender, EventArgs e)
         {
-            lb.DataSource = Helper_XMarka.GetListForGrid(txtSearch.Text.Trim());
+            lb.DataSource = GetList(txtSearch.Text.Trim());
+        }
+
+        /// <summary>
+        /// The list behind the box; the other pick lists give their own.
+        /// </summary>
+        protected virtual List<ShortDisplay> GetList(string searchText)
+        {
+            return Helper_XMarka.GetListForGrid(searchText);
         }
 
         private void btnChoose_Click(object sender, EventArgs e)

@@ -12,5 +12,28 @@ namespace Alrivel.Winapp.Properties {
                 return defaultInstance;
             }
         }
+
+        /// <summary>Days between automatic update checks: 0 none, 1 daily, 7 weekly, 30 monthly.</summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int CheckInterval {
+            get {
+                return ((int)(this["CheckInterval"]));
+            }
+            set {
+                this["CheckInterval"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("2000-01-01")]
+        public global::System.DateTime LastCheck {
+            get {
+                return ((global::System.DateTime)(this["LastCheck"]));
+            }
+            set {
+                this["LastCheck"] = value;
+            }
+        }
     }
 }

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
-using Alrivel.DataLayer.Helper;
-using Alrivel.DataLayer.Model;
+using DataLayer.Helper;
+using DataLayer.Model;
 
 namespace Alrivel.Winapp.Forms.Base
 {

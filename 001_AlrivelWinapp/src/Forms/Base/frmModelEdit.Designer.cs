@@ -61,7 +61,7 @@ namespace Alrivel.Winapp.Forms.Base
             // 
             // MyBindingSource
             // 
-            this.MyBindingSource.DataSource = typeof(Alrivel.DataLayer.Model.t_model);
+            this.MyBindingSource.DataSource = typeof(DataLayer.Model.t_model);
             // 
             // modelnevTextBox
             // 
@@ -73,7 +73,7 @@ namespace Alrivel.Winapp.Forms.Base
             // 
             // archivCheckBox
             // 
-            this.archivCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.MyBindingSource, "archiv", true));
+            this.archivCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.MyBindingSource, "archiv", true));
             this.archivCheckBox.Location = new System.Drawing.Point(84, 47);
             this.archivCheckBox.Name = "archivCheckBox";
             this.archivCheckBox.Size = new System.Drawing.Size(104, 24);
@@ -83,7 +83,7 @@ namespace Alrivel.Winapp.Forms.Base
             // 
             // nyomtatniCheckBox
             // 
-            this.nyomtatniCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.MyBindingSource, "nyomtatni", true));
+            this.nyomtatniCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.MyBindingSource, "nyomtatni", true));
             this.nyomtatniCheckBox.Location = new System.Drawing.Point(84, 77);
             this.nyomtatniCheckBox.Name = "nyomtatniCheckBox";
             this.nyomtatniCheckBox.Size = new System.Drawing.Size(104, 24);

@@ -127,7 +127,7 @@ namespace Alrivel.Winapp.Forms.Base
             // 
             // MyBindingSource
             // 
-            this.MyBindingSource.DataSource = typeof(Alrivel.DataLayer.Model.t_tipusadat);
+            this.MyBindingSource.DataSource = typeof(DataLayer.Model.t_tipusadat);
             // 
             // motorTextBox
             // 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Alrivel.DataLayer.Helper;
-using Alrivel.DataLayer.Model;
+using DataLayer.Helper;
+using DataLayer.Model;
 
 namespace Alrivel.Winapp.Forms.Base
 {

@@ -71,7 +71,7 @@ namespace Alrivel.Winapp.Forms.Base
             // 
             // MyBindingSource
             // 
-            this.MyBindingSource.DataSource = typeof(Alrivel.DataLayer.Model.t_xref);
+            this.MyBindingSource.DataSource = typeof(DataLayer.Model.t_xref);
             // 
             // fckodTextBox
             // 
