@@ -144,6 +144,9 @@ namespace Alrivel.Winapp
             {
                 // Validate commits the value of the focused control before the required-field
                 // check reads the TextBoxes.
+                // Mono has no ContainerControl.Validate; moving the focus commits the bound box
+                // there too (F11 is pressed with the focus still in a box).
+                btnSave.Focus();
                 this.Validate();
                 if (CheckRequiredFields() && CheckCustomRequiredFields())
                 {
