@@ -41,18 +41,24 @@ namespace Alrivel.Winapp.Forms
         /// </summary>
         private void PopulateMarka()
         {
-            int old = CurrentMarkaID;
-            lbMarka.DataSource = Helper_Marka.GetListForGrid(txtMarkaKeres.Text.Trim());
-            if (old > 0) lbMarka.SelectedValue = old;
+            Reload(lbMarka, Helper_Marka.GetListForGrid(txtMarkaKeres.Text.Trim()));
             PopulateModel();
         }
 
         private void PopulateModel()
         {
-            int old = CurrentModelID;
-            lbModel.DataSource = CurrentMarkaID == 0 ? new List<ShortDisplay>() : Helper_Model.GetList(CurrentMarkaID, "");
-            if (old > 0) lbModel.SelectedValue = old;
+            Reload(lbModel, CurrentMarkaID == 0 ? new List<ShortDisplay>() : Helper_Model.GetList(CurrentMarkaID, ""));
             PopulateGrid();
+        }
+
+        /// <summary>
+        /// The row selected before stays selected when it is still listed, else the first row.
+        /// </summary>
+        private static void Reload(ListBox lb, List<ShortDisplay> list)
+        {
+            int old = lb.SelectedValue == null ? 0 : (int)lb.SelectedValue;
+            lb.DataSource = list;
+            lb.SelectedIndex = list.Count == 0 ? -1 : Math.Max(list.FindIndex(p => p.Code == old), 0);
         }
 
         private void PopulateGrid()
