@@ -29,9 +29,9 @@ namespace CatalogSite
             while (true)
             {
                 TcpClient client;
+                // Accepting ends when the listener is stopped.
                 try { client = listener.AcceptTcpClient(); }
-                catch (SocketException) { return; }
-                catch (ObjectDisposedException) { return; }
+                catch (Exception) { return; }
                 using (client)
                 {
                     try { Answer(client.GetStream(), folder); }

@@ -148,6 +148,31 @@ namespace Alrivel.Tests
         }
 
         [Fact]
+        public void SizeListEditsAndDeletesThroughItsEditForm()
+        {
+            Helper_Meret.Save(new t_meret { cikkszam = "FC100", szurotipus_id = "O" });
+            Helper_Meret.Save(new t_meret { cikkszam = "FC200", szurotipus_id = "L" });
+            using (var list = new frmMeretList())
+            using (new ModalDriver(DialogResult.Yes, dialog =>
+            {
+                Assert.True(Find<TextBox>(dialog, "cikkszamTextBox").ReadOnly);
+                Type(dialog, "egyebinfoTextBox", "javítva");
+                ((frmMeretEdit)dialog).btnSave_Click(null, null);
+            }))
+            {
+                list.Show();
+                var grid = Find<DataGridView>(list, "gvMainList");
+                Assert.Equal(2, grid.Rows.Count);
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                Find<Button>(list, "btnModify").PerformClick();
+                Assert.Equal("javítva", Helper_Meret.GetByPK("FC200").egyebinfo);
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Find<Button>(list, "btnDelete").PerformClick();
+            }
+            Assert.Equal(new[] { "FC200" }, Helper_Meret.GetList("").Select(m => m.cikkszam));
+        }
+
+        [Fact]
         public void ArticleNumberSearchListsTheCarsItFits()
         {
             var opel = Model(Marka("Opel"), "Astra");
