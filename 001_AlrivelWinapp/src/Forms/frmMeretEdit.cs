@@ -1,5 +1,6 @@
 using DataLayer.Model;
 using DataLayer.Helper;
+using Alrivel.Winapp.Properties;
 
 namespace Alrivel.Winapp.Forms
 {
@@ -24,8 +25,10 @@ namespace Alrivel.Winapp.Forms
             }
             else
             {
-                // The article number is the key, so it stays as it is once the size exists.
+                // The article number is the key, so it stays as it is once the size exists; the
+                // title's mode comes from ItemID, which a size does not use.
                 cikkszamTextBox.ReadOnly = true;
+                Text = Text.Replace(Resources.TXT_NEW, Resources.TXT_MODIFY);
             }
             Item = meret;
             odTextBox.Text = meret.od.ToString();
