@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Alrivel.Winapp;
 using Alrivel.Winapp.Classes;
 using Alrivel.Winapp.Forms;
+using Alrivel.Winapp.Properties;
 using DataLayer.Helper;
 using DataLayer.Model;
 using Xunit;
@@ -37,8 +38,12 @@ namespace Alrivel.Tests
 
         private static void DailyCheckIsDue()
         {
+            DateTime lastCheck = DateTime.Today.AddDays(-2);
             UpgradeHelper.SetCheckInterval(1);
-            UpgradeHelper.SetLastCheck(DateTime.Now.AddDays(-2));
+            UpgradeHelper.SetLastCheck(lastCheck);
+            Settings.Default.Reload();
+            Assert.Equal(1, UpgradeHelper.GetCheckInterval());
+            Assert.Equal(lastCheck, UpgradeHelper.GetLastCheck());
         }
 
         [Fact]
