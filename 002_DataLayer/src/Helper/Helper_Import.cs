@@ -169,15 +169,13 @@ namespace DataLayer.Helper
         }
 
         /// <summary>
-        /// Rebuilds makes, models and engine types from filauto. Lists are loaded before the
-        /// delete, so lookups start from the old rows.
+        /// Rebuilds makes, models and engine types from filauto. Lists are loaded after the
+        /// delete, so lookups find only the rows this import creates.
         /// </summary>
         public static void ImportTipusok(BackgroundWorker bw)
         {
             int props = 10671;
             int actualRecord = 0;
-            List<t_marka> markak = Helper_Marka.GetList("");
-            List<t_model> modelek = Helper_Model.GetList("");
             using (MyEntities ctx = new MyEntities())
             {
                 // Deleted child first: types reference models, which reference makes.
@@ -186,6 +184,8 @@ namespace DataLayer.Helper
                 ctx.ExecuteStoreCommand("delete t_marka");
                 ctx.SaveChanges();
             }
+            List<t_marka> markak = Helper_Marka.GetList("");
+            List<t_model> modelek = Helper_Model.GetList("");
             t_marka mar1;
             t_model mod1;
             string modelnev;

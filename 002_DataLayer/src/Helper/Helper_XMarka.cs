@@ -63,8 +63,9 @@ namespace DataLayer.Helper
         }
 
         /// <summary>
-        /// Shared static cache of all brands, loaded once and reloaded only after an insert through
-        /// CreateIfNotExists.
+        /// Shared static list of all brands, reloaded at each CreateIfNotExists call, so brands
+        /// deleted or added since the last call (a cross-reference import empties the table) are
+        /// seen.
         /// </summary>
         static List<t_xrmarka> markalista = null;
         /// <summary>
@@ -77,14 +78,12 @@ namespace DataLayer.Helper
             nev = nev.Trim();
 
             // cache
-            if (markalista == null)
-                using (MyEntities me = new MyEntities())
-                {
-                    markalista = me.t_xrmarka.ToList();
-                }
+            using (MyEntities me = new MyEntities())
+            {
+                markalista = me.t_xrmarka.ToList();
+            }
             
-            // Exact, case-sensitive match in memory; brands added elsewhere after the cache loaded
-            // are not seen, so a duplicate may be created.
+            // Exact, case-sensitive match in memory.
             t_xrmarka result = markalista.Where(p => p.xrmarkanev == nev).FirstOrDefault();
             if (result == null)
             {
