@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -31,32 +30,34 @@ namespace Alrivel.Tests
         private static void Table(string name, string[] fields, params string[][] rows)
         {
             string[][] defs = fields.Select(f => f.Split(' ')).ToArray();
-            var bytes = new List<byte>(new byte[32]);
-            bytes[0] = 0x03;
-            bytes[29] = 0x03;
-            for (int i = 0; i < 4; i++) bytes[4 + i] = BitConverter.GetBytes(rows.Length)[i];
-            for (int i = 0; i < 2; i++) bytes[8 + i] = BitConverter.GetBytes((short)(33 + 32 * defs.Length))[i];
-            for (int i = 0; i < 2; i++) bytes[10 + i] = BitConverter.GetBytes((short)(1 + defs.Sum(d => int.Parse(d[2]))))[i];
-            foreach (string[] d in defs)
+            Directory.CreateDirectory("C:/melsator/database");
+            using (var table = new BinaryWriter(File.Create("C:/melsator/database/" + name + ".dbf")))
             {
-                byte[] descriptor = new byte[32];
-                Encoding.ASCII.GetBytes(d[0]).CopyTo(descriptor, 0);
-                descriptor[11] = (byte)d[1][0];
-                descriptor[16] = byte.Parse(d[2]);
-                bytes.AddRange(descriptor);
-            }
-            bytes.Add(0x0D);
-            foreach (string[] row in rows)
-            {
-                bytes.Add((byte)' ');
-                for (int i = 0; i < defs.Length; i++)
+                table.Write(new byte[] { 0x03, 0, 0, 0 });
+                table.Write(rows.Length);
+                table.Write((short)(33 + 32 * defs.Length));
+                table.Write((short)(1 + defs.Sum(d => int.Parse(d[2]))));
+                table.Write(new byte[17]);
+                table.Write(new byte[] { 0x03, 0, 0 });
+                foreach (string[] d in defs)
                 {
-                    int length = int.Parse(defs[i][2]);
-                    bytes.AddRange(Encoding.GetEncoding(1252).GetBytes(defs[i][1] == "N" ? row[i].PadLeft(length) : row[i].PadRight(length)));
+                    table.Write(Encoding.ASCII.GetBytes(d[0].PadRight(11, '\0')));
+                    table.Write((byte)d[1][0]);
+                    table.Write(new byte[4]);
+                    table.Write(byte.Parse(d[2]));
+                    table.Write(new byte[15]);
+                }
+                table.Write((byte)0x0D);
+                foreach (string[] row in rows)
+                {
+                    table.Write((byte)' ');
+                    for (int i = 0; i < defs.Length; i++)
+                    {
+                        int length = int.Parse(defs[i][2]);
+                        table.Write(Encoding.GetEncoding(1252).GetBytes(defs[i][1] == "N" ? row[i].PadLeft(length) : row[i].PadRight(length)));
+                    }
                 }
             }
-            Directory.CreateDirectory("C:/melsator/database");
-            File.WriteAllBytes("C:/melsator/database/" + name + ".dbf", bytes.ToArray());
         }
 
         [Fact]

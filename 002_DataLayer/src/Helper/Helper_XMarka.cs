@@ -77,7 +77,7 @@ namespace DataLayer.Helper
             // here.
             nev = nev.Trim();
 
-            // cache
+            // Current list from the database.
             using (MyEntities me = new MyEntities())
             {
                 markalista = me.t_xrmarka.ToList();
@@ -90,13 +90,6 @@ namespace DataLayer.Helper
                 result = new t_xrmarka() { xrmarkanev = nev.Trim() };
                 // Save assigns the new id to result, so the returned object carries its key.
                 Save(result);
-
-                using (MyEntities me = new MyEntities())
-                {
-                    // The cache is reloaded so the next lookup finds the new brand; result is not
-                    // the instance in the new list.
-                    markalista = me.t_xrmarka.ToList();
-                }
             }
             
             return result;
