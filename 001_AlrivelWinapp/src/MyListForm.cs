@@ -80,7 +80,7 @@ namespace Alrivel.Winapp
             {
                 if (gvMainList.CurrentRow != null)
                 {
-                    DataGridViewCell c = gvMainList.CurrentRow.Cells[ this.PKColumnName ];
+                    DataGridViewCell c = gvMainList.Columns.Contains(this.PKColumnName) ? gvMainList.CurrentRow.Cells[ this.PKColumnName ] : null;
                     if (c == null)
                     {
                         MessageBox.Show("Nincs code oszlop, igy nem tudom az aktuális sort beazonositani,nincs visszatérési érték", Alrivel.Winapp.Properties.Resources.MSG_FIGYELEM, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -109,7 +109,7 @@ namespace Alrivel.Winapp
             {
                 if (gvMainList.CurrentRow != null)
                 {
-                    DataGridViewCell c = gvMainList.CurrentRow.Cells[ this.PKColumnName ];
+                    DataGridViewCell c = gvMainList.Columns.Contains(this.PKColumnName) ? gvMainList.CurrentRow.Cells[ this.PKColumnName ] : null;
                     if (c == null)
                     {
                         MessageBox.Show("Nincs code oszlop, igy nem tudom az aktuális sort beazonositani,nincs visszatérési érték", Alrivel.Winapp.Properties.Resources.MSG_FIGYELEM, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -242,7 +242,7 @@ namespace Alrivel.Winapp
                 else
                 {
                     DataGridViewCell cell = null;
-                    if (gvMainList.CurrentRow != null)
+                    if (gvMainList.CurrentRow != null && gvMainList.Columns.Contains(this.PKColumnName))
                     {
                         cell = gvMainList.CurrentRow.Cells[this.PKColumnName];
                     }

@@ -79,9 +79,9 @@ namespace Alrivel.Winapp
 
         private void myeditform_KeyUp(object sender, KeyEventArgs e)
         {
-            // F11 saves and F12 exits; KeyPreview, set in the base form, lets the form see these
-            // keys while a child control has focus.
-            if (e.KeyCode == Keys.F11)
+            // F11 saves while Save is enabled and F12 exits; KeyPreview, set in the base form,
+            // lets the form see these keys while a child control has focus.
+            if (e.KeyCode == Keys.F11 && btnSave.Enabled)
             {
                 btnSave_Click(null, null);
                 e.Handled = true;

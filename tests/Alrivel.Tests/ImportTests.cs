@@ -87,6 +87,23 @@ namespace Alrivel.Tests
         }
 
         [Fact]
+        public void ImportWithProgressThatFailsIsNotReportedDone()
+        {
+            Directory.CreateDirectory("C:/melsator/database");
+            File.Delete("C:/melsator/database/filmer.dbf");
+            MainProgram.LeviGepe = true;
+            using (var form = new frmControlPanel())
+            using (var dialogs = new ModalDriver(DialogResult.OK))
+            {
+                form.Show();
+                Find<ListBox>(form, "lbImportType").SelectedIndex = 1;
+                Find<CheckBox>(form, "chkProgress").Checked = true;
+                Assert.ThrowsAny<System.Exception>(() => Find<Button>(form, "btnImport").PerformClick());
+                Assert.Empty(dialogs.Messages);
+            }
+        }
+
+        [Fact]
         public void TypesImportSharesMakesKeepsUnprintedModelsAndReadsProductionDates()
         {
             Table("filauto", Filauto,

@@ -64,6 +64,10 @@ namespace Alrivel.Tests
                 Find<TextBox>(form, "txtKeres").Text = "w 712.75";
                 var grid = Find<DataGridView>(form, "gv");
                 Assert.Equal(new[] { "W 712/75" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                Find<TextBox>(form, "txtKeres").Text = "w71";
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                Find<CheckBox>(form, "chkInside").Checked = !Find<CheckBox>(form, "chkInside").Checked;
+                Assert.Equal(1, grid.CurrentRow.Index);
             }
         }
 
@@ -127,8 +131,14 @@ namespace Alrivel.Tests
                 Find<TextBox>(search, "txtTuresK1").Text = "2";
                 Find<TextBox>(search, "txtTuresK2").Text = "2";
                 Find<Button>(search, "btnSearch").PerformClick();
-                var found = (t_meret)Find<DataGridView>(search, "gvMeretek").Rows[0].DataBoundItem;
+                var grid = Find<DataGridView>(search, "gvMeretek");
+                var found = (t_meret)grid.Rows[0].DataBoundItem;
                 Assert.Equal((byte?)3, found.photokod);
+                Helper_Meret.Save(new t_meret { cikkszam = "FC101", szurotipus_id = "O", od = 101 });
+                Find<Button>(search, "btnSearch").PerformClick();
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                Find<Button>(search, "btnSearch").PerformClick();
+                Assert.Equal("FC101", ((t_meret)grid.CurrentRow.DataBoundItem).cikkszam);
             }
         }
 
@@ -145,6 +155,35 @@ namespace Alrivel.Tests
                 Assert.Equal(System.Drawing.Color.Yellow, Find<TextBox>(edit, "cikkszamTextBox").BackColor);
             }
             Assert.Empty(Helper_Meret.GetList(""));
+        }
+
+        [Fact]
+        public void SizeShownInViewModeIsNotSavedByF11()
+        {
+            Helper_Meret.Save(new t_meret { cikkszam = "FC100", szurotipus_id = "O" });
+            using (var view = new frmMeretEdit { ItemStringID = "FC100", ViewMode = true })
+            {
+                view.Show();
+                Type(view, "odTextBox", "100");
+                typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { new KeyEventArgs(Keys.F11) });
+            }
+            Assert.Null(Helper_Meret.GetByPK("FC100").od);
+        }
+
+        [Fact]
+        public void ListWithoutItsKeyColumnWarnsOnModifyAndPick()
+        {
+            Helper_Meret.Save(new t_meret { cikkszam = "FC100", szurotipus_id = "O" });
+            using (var list = new frmMeretList { PKColumnName = "nincs" })
+            using (var dialogs = new ModalDriver(DialogResult.OK))
+            {
+                list.Show();
+                Find<Button>(list, "btnModify").PerformClick();
+                list.Displaymode = mylistform.WorkMode.Selector;
+                list.btnExit_Click(null, null);
+                Assert.Equal(2, dialogs.Messages.Count(m => m.StartsWith("Nincs code oszlop")));
+                Assert.Equal(0, list.retvalue);
+            }
         }
 
         [Fact]
@@ -241,9 +280,20 @@ namespace Alrivel.Tests
             Assert.Equal(new string('-', 80), lines[1]);
             Assert.Equal("Opel".PadRight(38) + "Astra", lines[2]);
             Assert.Equal("1.6".PadRight(44) + " 03/98->12/05 " + "FC101".PadRight(6) + " " + "".PadRight(6) + " " + "".PadRight(6), lines[3]);
-            Assert.StartsWith("2.0 Dízel ", lines[5]);
-            Assert.Equal("\f", lines[6]);
+            Assert.StartsWith("1.8 ", lines[4]);
+            Assert.Equal("\f", lines[5]);
+            Assert.StartsWith("2.0 Dízel ", lines[8]);
             Assert.Contains((byte)0xA1, File.ReadAllBytes(port));
+            using (var form = new frmPrintKatalog())
+            using (new ModalDriver(DialogResult.Yes))
+            {
+                form.Show();
+                Find<TextBox>(form, "txtMarka1").Text = "Opel";
+                Find<TextBox>(form, "txtSorok").Text = "";
+                Find<TextBox>(form, "txtPort").Text = port;
+                Find<Button>(form, "btnPrint").PerformClick();
+            }
+            Assert.DoesNotContain("\f", Encoding.GetEncoding(852).GetString(File.ReadAllBytes(port)));
         }
 
         [Fact]

@@ -27,6 +27,7 @@ namespace Alrivel.Winapp.Forms
                 {
                     frm.ImportType = lbImportType.SelectedIndex;
                     frm.ShowDialog();
+                    if (frm.ImportError != null) throw frm.ImportError;
                 }
             }
             else

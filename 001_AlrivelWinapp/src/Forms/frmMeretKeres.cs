@@ -68,7 +68,7 @@ namespace Alrivel.Winapp.Forms
             gvMeretek.DataSource = gridsource;
             if ((i != -1) && (oldItemID != ""))
             {
-                gvMeretek.Rows[i].Cells[0].Selected = true;
+                gvMeretek.CurrentCell = gvMeretek.Rows[i].Cells[0];
             }
         }
 

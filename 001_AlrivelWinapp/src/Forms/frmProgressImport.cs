@@ -15,6 +15,11 @@ namespace Alrivel.Winapp.Forms
         /// </summary>
         public int ImportType { get; set; }
 
+        /// <summary>
+        /// The exception the import threw, or null when it finished.
+        /// </summary>
+        public Exception ImportError { get; private set; }
+
         public frmProgressImport()
         {
             InitializeComponent();
@@ -30,7 +35,9 @@ namespace Alrivel.Winapp.Forms
 
         void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // This runs even if the import threw, so the window never stays open.
+            // This runs even if the import threw, so the window never stays open; the caller
+            // reads the error from ImportError.
+            ImportError = e.Error;
             this.Close();
         }
 

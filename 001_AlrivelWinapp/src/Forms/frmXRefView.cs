@@ -54,7 +54,7 @@ namespace Alrivel.Winapp.Forms
             // filtered-out row gives -1 and is skipped too.
             if (rowIndex != -1 && oldItemID > 0)
             {
-                gv.Rows[rowIndex].Cells[0].Selected = true;
+                gv.CurrentCell = gv.Rows[rowIndex].Cells[0];
             }
         }
 

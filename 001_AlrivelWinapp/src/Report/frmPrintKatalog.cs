@@ -160,10 +160,9 @@ namespace Alrivel.Winapp.Report
 
         private void nyomtatas()
         {
-            // TryParse sets sordb to 0 when txtSorok is not a number, so the 66 default is lost;
-            // with 0 every header forces a form feed.
+            // An empty or non-numeric txtSorok keeps the 66 line default.
             int sordb = 66;
-            int.TryParse(txtSorok.Text,out sordb);
+            if (!int.TryParse(txtSorok.Text,out sordb)) sordb = 66;
 
             string eredetimodel1 = "";
             string eredeti = "";
@@ -229,9 +228,8 @@ namespace Alrivel.Winapp.Report
                 sb.AppendLine(s);
                 sor++;
 
-                // The check runs after the row, so a page can hold sordb + 1 lines before the form
-                // feed.
-                if (sor > sordb)
+                // The check runs after the row, so a page holds sordb lines before the form feed.
+                if (sor >= sordb)
                 {
                     sb.Append(EPSON_FF);
                     nyertsorok++;
