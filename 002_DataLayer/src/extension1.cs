@@ -19,11 +19,11 @@ namespace DataLayer
                      ? table.Max(selector)
                      : default(TResult);
 
-            // Only int selectors are incremented; any other TResult comes back as the current
-            // maximum unchanged.
-            if (next is int)
+            // Integer selectors of any width are incremented; any other TResult comes back as
+            // the current maximum unchanged.
+            if (next is int || next is long || next is short || next is byte)
             {
-                return (TResult)(object)(Convert.ToInt32(next) + 1);
+                return (TResult)Convert.ChangeType(Convert.ToInt64(next) + 1, typeof(TResult));
             }
 
             return next;

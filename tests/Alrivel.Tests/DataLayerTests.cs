@@ -31,6 +31,7 @@ namespace Alrivel.Tests
             Helper_Model.Save(model);
 
             Assert.Equal("Opel", Helper_Marka.GetListForGrid("op").Single().Nev);
+            Assert.Equal(new[] { marka.marka_id, 0 }, new[] { Helper_Marka.GetByName("Opel"), Helper_Marka.GetByName("Audi") });
             Assert.Equal("Astra G", Helper_Model.GetList(marka.marka_id, "Ast").Single().Nev);
             var types = Helper_Tipusadat.GetList(model.model_id);
             Assert.Equal(new[] { "1.4", "1.6" }, types.Select(t => t.motor));

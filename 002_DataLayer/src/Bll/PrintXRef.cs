@@ -15,9 +15,8 @@ namespace DataLayer.Bll
 		{
 			int AktOldal = 1; // szamozás 1-tol kezdödik
 			int aktsor = 0;
-			// Page count uses integer division plus one, so an exact multiple gets one extra empty
-			// page: 40 rows per page, 160 items gives 5.
-			int totalpage = (gridsource.Count / (OSZLOPSZAM * maxsor)) + 1;
+			// Full pages rounded up, at least one: 40 rows per page, 160 items gives 4, 161 gives 5.
+			int totalpage = ((gridsource.Count - 1) / (OSZLOPSZAM * maxsor)) + 1;
 
 
 			StringBuilder ret = new StringBuilder();
@@ -36,9 +35,9 @@ namespace DataLayer.Bll
 				// overwriting; Trim removes the surplus on output.
 				page[aktsorindex].Insert(aktoszlop * OSZLOPSZELESSEG, item.Idegenkod + " " + item.FCKod);
 				aktsor = aktsor + 1; // a teljes tartomany x (aktsor / maxsor); y aktsor - (x * maxsor);				
-				// A page holds four columns of maxsor items; when full it is flushed and a form
-				// feed starts the next page.
-				if (aktsor == (OSZLOPSZAM * maxsor))
+				// A page holds four columns of maxsor items; when full and not the last page it is
+				// flushed and a form feed starts the next page.
+				if (aktsor == (OSZLOPSZAM * maxsor) && AktOldal < totalpage)
 				{ // uj lap
 					PageToDoc(ret, page);
 					aktsor = 0;
@@ -48,7 +47,7 @@ namespace DataLayer.Bll
 					WritePageHeader(ret, markanev, AktOldal, totalpage);
 				}
 			}
-			// Always flushes the last page, even if it is empty.
+			// Always flushes the last page, even if the list is empty.
 			PageToDoc(ret, page);
 			ret.Append(EPSON_CONDENSED_CANCEL);
 			return ret.ToString();

@@ -134,15 +134,17 @@ namespace DataLayer.Helper
                         _meret.cikkszam = rdr["code"].ToString();
 
                         decimal dum;
-                        // Decimal point is turned into a comma so parsing succeeds under a culture
-                        // using comma decimals; the cast truncates, so 12,7 becomes 12. Values
-                        // that fail parsing are collected into egyebinfo as text.
-                        if (rdr["od"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["od"].ToString().Replace(".", ","), out dum)) _meret.od = (Int16)dum; else nemkonv += rdr["od"].ToString().Trim() + ",";
-                        if (rdr["id"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["id"].ToString().Replace(".", ","), out dum)) _meret.id = (Int16)dum; else nemkonv += rdr["id"].ToString().Trim() + ",";
-                        if (rdr["hgt"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["hgt"].ToString().Replace(".", ","), out dum)) _meret.hgt = (Int16)dum; else nemkonv += rdr["hgt"].ToString().Trim() + ",";
-                        if (rdr["odx"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["odx"].ToString().Replace(".", ","), out dum)) _meret.odx = (Int16)dum; else nemkonv += rdr["odx"].ToString().Trim() + ",";
-                        if (rdr["idx"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["idx"].ToString().Replace(".", ","), out dum)) _meret.idx = (Int16)dum; else nemkonv += rdr["idx"].ToString().Trim() + ",";
-                        if (rdr["hgtx"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["hgtx"].ToString().Replace(".", ","), out dum)) _meret.hgtx = (Int16)dum; else nemkonv += rdr["hgtx"].ToString().Trim() + ",";
+                        // Decimal point is turned into the culture's decimal separator so parsing
+                        // succeeds under comma and point cultures alike; the cast truncates, so
+                        // 12,7 becomes 12. Values that fail parsing are collected into egyebinfo
+                        // as text.
+                        string sep = System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
+                        if (rdr["od"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["od"].ToString().Replace(".", sep), out dum)) _meret.od = (Int16)dum; else nemkonv += rdr["od"].ToString().Trim() + ",";
+                        if (rdr["id"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["id"].ToString().Replace(".", sep), out dum)) _meret.id = (Int16)dum; else nemkonv += rdr["id"].ToString().Trim() + ",";
+                        if (rdr["hgt"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["hgt"].ToString().Replace(".", sep), out dum)) _meret.hgt = (Int16)dum; else nemkonv += rdr["hgt"].ToString().Trim() + ",";
+                        if (rdr["odx"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["odx"].ToString().Replace(".", sep), out dum)) _meret.odx = (Int16)dum; else nemkonv += rdr["odx"].ToString().Trim() + ",";
+                        if (rdr["idx"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["idx"].ToString().Replace(".", sep), out dum)) _meret.idx = (Int16)dum; else nemkonv += rdr["idx"].ToString().Trim() + ",";
+                        if (rdr["hgtx"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["hgtx"].ToString().Replace(".", sep), out dum)) _meret.hgtx = (Int16)dum; else nemkonv += rdr["hgtx"].ToString().Trim() + ",";
                         Int16 lmhv;
                         // A non-numeric photo code leaves lmhv at 0; values above 255 wrap when
                         // cast to byte.
@@ -258,15 +260,14 @@ namespace DataLayer.Helper
                             if (gyartinfo.gyar1 > 0)
                             {
                                 _tipusadat.gyart1 = gyartinfo.gyar1;
-                                // Blanks the start date inside the motor text once it is stored as
-                                // gyart1. Replace acts on every matching occurrence, not just this
-                                // position.
-                                _tipusadat.motor = _tipusadat.motor.Replace(_tipusadat.motor.Substring(34, 5), "     ");
+                                // Blanks the start date at its position in the motor text once it
+                                // is stored as gyart1.
+                                _tipusadat.motor = _tipusadat.motor.Remove(34, 5).Insert(34, "     ");
                             }
                             if (gyartinfo.gyar2 > 0)
                             {
                                 _tipusadat.gyart2 = gyartinfo.gyar2;
-                                _tipusadat.motor = _tipusadat.motor.Replace(_tipusadat.motor.Substring(41, 5), "     ");
+                                _tipusadat.motor = _tipusadat.motor.Remove(41, 5).Insert(41, "     ");
                             }
                             if (gyartinfo.gyar1 > 0 || gyartinfo.gyar2 > 0)
                             {

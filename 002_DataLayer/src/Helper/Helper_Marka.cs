@@ -23,9 +23,8 @@ namespace DataLayer.Helper
         {
             using (MyEntities ctx = new MyEntities())
             {
-                // Throws when no make has that name, since FirstOrDefault yields null before
-                // marka_id is read.
-                return ctx.t_marka.Where(m => m.markanev == nev).FirstOrDefault().marka_id;
+                // 0 when no make has that name, as Helper_Model.GetByName returns.
+                return ctx.t_marka.Where(m => m.markanev == nev).Select(m => m.marka_id).FirstOrDefault();
             }
         }
 

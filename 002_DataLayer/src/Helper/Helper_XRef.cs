@@ -188,10 +188,10 @@ namespace DataLayer.Helper
         {
             using (MyEntities c = new MyEntities())
             {
-                // A missing id yields null, which DeleteObject does not accept; two rows with the
-                // same id make SingleOrDefault throw.
+                // A missing id yields null and nothing is deleted; two rows with the same id make
+                // SingleOrDefault throw.
                 var v = c.t_xref.Where(p => p.id == xrefid).SingleOrDefault();
-                c.DeleteObject(v);
+                if (v != null) c.DeleteObject(v);
                 c.SaveChanges();
             }
         }
