@@ -265,16 +265,20 @@ namespace Alrivel.Tests
             Tipus(astra, "1.8", "FC102");
             Tipus(astra, "1.6", "FC101");
             string port = Path.GetTempFileName();
-            using (var form = new frmPrintKatalog())
-            using (new ModalDriver(DialogResult.Yes))
+            Func<string, string> print = sorok =>
             {
-                form.Show();
-                Find<TextBox>(form, "txtMarka1").Text = "Opel";
-                Find<TextBox>(form, "txtSorok").Text = "5";
-                Find<TextBox>(form, "txtPort").Text = port;
-                Find<Button>(form, "btnPrint").PerformClick();
-            }
-            string text = Encoding.GetEncoding(852).GetString(File.ReadAllBytes(port));
+                using (var form = new frmPrintKatalog())
+                using (new ModalDriver(DialogResult.Yes))
+                {
+                    form.Show();
+                    Find<TextBox>(form, "txtMarka1").Text = "Opel";
+                    Find<TextBox>(form, "txtSorok").Text = sorok;
+                    Find<TextBox>(form, "txtPort").Text = port;
+                    Find<Button>(form, "btnPrint").PerformClick();
+                }
+                return Encoding.GetEncoding(852).GetString(File.ReadAllBytes(port));
+            };
+            string text = print("5");
             string[] lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
             Assert.Equal("\u0012", lines[0]);
             Assert.Equal(new string('-', 80), lines[1]);
@@ -284,16 +288,7 @@ namespace Alrivel.Tests
             Assert.Equal("\f", lines[5]);
             Assert.StartsWith("2.0 Dízel ", lines[8]);
             Assert.Contains((byte)0xA1, File.ReadAllBytes(port));
-            using (var form = new frmPrintKatalog())
-            using (new ModalDriver(DialogResult.Yes))
-            {
-                form.Show();
-                Find<TextBox>(form, "txtMarka1").Text = "Opel";
-                Find<TextBox>(form, "txtSorok").Text = "";
-                Find<TextBox>(form, "txtPort").Text = port;
-                Find<Button>(form, "btnPrint").PerformClick();
-            }
-            Assert.DoesNotContain("\f", Encoding.GetEncoding(852).GetString(File.ReadAllBytes(port)));
+            Assert.DoesNotContain("\f", print(""));
         }
 
         [Fact]
