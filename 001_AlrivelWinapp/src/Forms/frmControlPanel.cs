@@ -27,7 +27,7 @@ namespace Alrivel.Winapp.Forms
                 {
                     frm.ImportType = lbImportType.SelectedIndex;
                     frm.ShowDialog();
-                    if (frm.ImportError != null) throw frm.ImportError;
+                    if (frm.ImportError != null) throw new ApplicationException(frm.ImportError.Message, frm.ImportError);
                 }
             }
             else
