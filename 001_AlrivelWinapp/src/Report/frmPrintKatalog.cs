@@ -192,8 +192,8 @@ namespace Alrivel.Winapp.Report
                 //fejlecek=================================
                 if (eredeti != x.MarkaNev || eredetimodel1 != x.ModelNev || sor == 0)
                 {
-                    // A header takes three lines and the first row follows, so with sordb = 63 and
-                    // sor = 59 the block would overrun and a new page starts first.
+                    // A header takes three lines, and a new page starts first unless the header
+                    // and two rows fit: with sordb = 63 a header at sor = 59 goes to the next page.
                     if (sor + 5 > sordb)
                     {
                         sb.Append(EPSON_FF);
