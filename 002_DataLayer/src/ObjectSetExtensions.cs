@@ -6,7 +6,7 @@ using System.Data.Entity.Core.Objects;
 
 namespace DataLayer
 {
-    public static class extension1
+    public static class ObjectSetExtensions
     {
         //https://stackoverflow.com/questions/2043545/get-next-identity-using-entity-framework
         // Identifiers uaz az azonosito kezdo erteke 1
@@ -28,5 +28,5 @@ namespace DataLayer
 
             return next;
         }
-    }// Extension1
+    }
 }
