@@ -16,10 +16,7 @@ namespace Alrivel.Winapp.Forms
             InitializeComponent();
         }
 
-        /// <summary>
-        /// Wired to btnImport, not to the button2 control, which opens the cross-reference view.
-        /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnImport_Click(object sender, EventArgs e)
         {
             if (chkProgress.Checked)
             {

@@ -375,7 +375,7 @@ namespace Alrivel.Winapp.Forms
             this.MainHelpProvider.SetShowHelp(this, true);
             this.Text = "Méret keresés";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.frmMeretek_Load);
+            this.Load += new System.EventHandler(this.frmMeretKeres_Load);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmMeretKeres_KeyUp);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

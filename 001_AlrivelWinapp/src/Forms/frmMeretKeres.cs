@@ -16,7 +16,7 @@ namespace Alrivel.Winapp.Forms
         /// Edit, new and delete buttons are hidden unless MainProgram.LeviGepe is set. The grid is
         /// filled once on load from the still empty filter fields.
         /// </summary>
-        private void frmMeretek_Load(object sender, EventArgs e)
+        private void frmMeretKeres_Load(object sender, EventArgs e)
         {
             if (!MainProgram.LeviGepe)
             {

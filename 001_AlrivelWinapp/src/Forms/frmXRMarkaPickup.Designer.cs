@@ -82,7 +82,7 @@ namespace Alrivel.Winapp.Forms
             this.lb.Size = new System.Drawing.Size(496, 212);
             this.lb.TabIndex = 2;
             this.lb.ValueMember = "Code";
-            this.lb.DoubleClick += new System.EventHandler(this.listBox1_DoubleClick);
+            this.lb.DoubleClick += new System.EventHandler(this.lb_DoubleClick);
             // 
             // frmXRMarkaPickup
             // 

@@ -45,7 +45,7 @@ namespace Alrivel.Winapp.Forms
             Close();
         }
 
-        private void listBox1_DoubleClick(object sender, EventArgs e)
+        private void lb_DoubleClick(object sender, EventArgs e)
         {
             btnChoose_Click(null, null);
         }
