@@ -209,19 +209,19 @@ namespace Alrivel.Winapp
 
             // Only direct children of the form are checked; TextBoxes inside panels or group boxes
             // are not reached.
-            foreach (Control COntrl in this.Controls)
+            foreach (Control control in this.Controls)
             {
-                if (COntrl is TextBox)
+                if (control is TextBox)
                 {
-                    var txt = (TextBox)COntrl;
+                    var txt = (TextBox)control;
                     //Textbox esetén csak akkor tértek ki erre ha a textboxnak van R;mezőelem a Tag ben.
                     //ugyanígy lehet kibővítenm cucc elemeket is stb
-                    if (COntrl.Tag != null)
+                    if (control.Tag != null)
                     {
                         // A TextBox is required when its Tag contains "R;". Blank or
                         // whitespace-only text fails; the first empty field gets focus and a
                         // yellow background, and checking stops there.
-                        if (COntrl.Tag.ToString().Contains("R;"))
+                        if (control.Tag.ToString().Contains("R;"))
                         {
                             if (txt.Text.Trim().Length == 0)
                             {
@@ -232,7 +232,7 @@ namespace Alrivel.Winapp
                             }
                         }
                     }
-                    Trace.WriteLine("megvan egy:" + COntrl.Name);
+                    Trace.WriteLine("megvan egy:" + control.Name);
                 }
             }
             return result;

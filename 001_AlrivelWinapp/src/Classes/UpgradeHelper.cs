@@ -16,7 +16,7 @@ namespace Alrivel.Winapp.Classes
             return Helper_DatabaseVersion.GetCurrentVersion();
         }
 
-        public static void SetCurrentDataseVersion(int version)
+        public static void SetCurrentDatabaseVersion(int version)
         {
             Helper_DatabaseVersion.SetCurrentVersion(version);
         }

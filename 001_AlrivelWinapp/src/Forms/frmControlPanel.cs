@@ -143,7 +143,7 @@ namespace Alrivel.Winapp.Forms
                 int ujverzio = Int32.Parse(DateTime.Now.ToString("yyMMddHH"));
                 // The version is stored before zipping so the uploaded database file already
                 // carries the new number.
-                UpgradeHelper.SetCurrentDataseVersion(ujverzio);
+                UpgradeHelper.SetCurrentDatabaseVersion(ujverzio);
                 var ujzip = "newdata.zip";
                 var helyi = MyEntities.DatabaseFilePath;
                 using (var zip = new ZipFile())

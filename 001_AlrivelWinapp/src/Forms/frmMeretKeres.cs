@@ -115,8 +115,8 @@ namespace Alrivel.Winapp.Forms
         {
             if (gvMeretek.CurrentRow != null)
             {
-                DataLayer.Model.t_meret tmp = (t_meret)gvMeretek.CurrentRow.DataBoundItem;
-                GUIHelper.MeretEdit(tmp.cikkszam);
+                DataLayer.Model.t_meret meret = (t_meret)gvMeretek.CurrentRow.DataBoundItem;
+                GUIHelper.MeretEdit(meret.cikkszam);
                 PopulateGrid();
             }
         }
@@ -133,8 +133,8 @@ namespace Alrivel.Winapp.Forms
                 return;
             if (GUIHelper.ShowYesNoQuestion("Biztosan törli a kijelölt méretet ?") == DialogResult.Yes)
             {
-                DataLayer.Model.t_meret tmp = (t_meret)gvMeretek.CurrentRow.DataBoundItem;
-                DataLayer.Helper.Helper_Meret.Delete(tmp.cikkszam);
+                DataLayer.Model.t_meret meret = (t_meret)gvMeretek.CurrentRow.DataBoundItem;
+                DataLayer.Helper.Helper_Meret.Delete(meret.cikkszam);
                 PopulateGrid();
             }
         }

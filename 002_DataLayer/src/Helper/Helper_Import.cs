@@ -31,7 +31,7 @@ namespace DataLayer.Helper
             int actualRecord = 0;
             // Expected row count used only for the progress percentage; a larger source table
             // pushes the reported value above 100.
-            int props = 31905;
+            int expectedRecords = 31905;
             List<t_xrmarka> xrmarkak = new List<t_xrmarka>();
             using (MyEntities ctx = new MyEntities())
             {
@@ -53,7 +53,7 @@ namespace DataLayer.Helper
                     cmd.CommandType = System.Data.CommandType.Text;
                     OleDbDataReader rdr = cmd.ExecuteReader();
                     t_xref _xref;
-                    int mrkcnt ;
+                    int markaid ;
                     string marka;
                     t_xrmarka xrmarka;
                     while (rdr.Read())
@@ -66,18 +66,18 @@ namespace DataLayer.Helper
                         if (xrmarka == null)
                         {
                             t_xrmarka mrk = Helper_XMarka.CreateIfNotExists(marka);
-                            mrkcnt = mrk.xrmarka_id;
+                            markaid = mrk.xrmarka_id;
                             xrmarkak.Add(mrk);
                         }
                         else
                         {
-                            mrkcnt = xrmarka.xrmarka_id;
+                            markaid = xrmarka.xrmarka_id;
                         }
                         _xref.idegenkod = rdr["equ_fil"].ToString();
                         _xref.fckod = rdr["equ_cod"].ToString();
                         _xref.srcidegenkod = Helper_XRef.CleanKod(_xref.idegenkod);
                         _xref.srcfckod = Helper_XRef.CleanKod(_xref.fckod);
-                        _xref.xrmarka_id = mrkcnt;
+                        _xref.xrmarka_id = markaid;
                         // Ids are assigned sequentially from 1, which is valid only because the
                         // table was emptied above.
                         _xref.id = actualRecord+1;
@@ -85,7 +85,7 @@ namespace DataLayer.Helper
                         actualRecord++;
                         if (bw != null)
                         {
-                            bw.ReportProgress(Convert.ToInt32(((decimal)actualRecord / (decimal)props) * 100));
+                            bw.ReportProgress(Convert.ToInt32(((decimal)actualRecord / (decimal)expectedRecords) * 100));
                         }
                     }
                     // All rows are saved in one call at the end, so a failure mid-read leaves the
@@ -101,7 +101,7 @@ namespace DataLayer.Helper
         /// </summary>
         public static void ImportMeretek(BackgroundWorker bw)
         {
-            int props = 3093;
+            int expectedRecords = 3093;
             int actualRecord = 0;
             using (MyEntities ctx = new MyEntities())
             {
@@ -145,11 +145,11 @@ namespace DataLayer.Helper
                         if (rdr["odx"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["odx"].ToString().Replace(".", sep), out dum)) _meret.odx = (Int16)dum; else nemkonv += rdr["odx"].ToString().Trim() + ",";
                         if (rdr["idx"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["idx"].ToString().Replace(".", sep), out dum)) _meret.idx = (Int16)dum; else nemkonv += rdr["idx"].ToString().Trim() + ",";
                         if (rdr["hgtx"].ToString().Trim().Length > 0) if (Decimal.TryParse(rdr["hgtx"].ToString().Replace(".", sep), out dum)) _meret.hgtx = (Int16)dum; else nemkonv += rdr["hgtx"].ToString().Trim() + ",";
-                        Int16 lmhv;
-                        // A non-numeric photo code leaves lmhv at 0; values above 255 wrap when
+                        Int16 photokod;
+                        // A non-numeric photo code leaves photokod at 0; values above 255 wrap when
                         // cast to byte.
-                        Int16.TryParse(rdr["photo"].ToString(), out lmhv);
-                        _meret.photokod = (byte)lmhv;
+                        Int16.TryParse(rdr["photo"].ToString(), out photokod);
+                        _meret.photokod = (byte)photokod;
 
                         _meret.szurotipus_id = rdr["lis_sud"].ToString();
                         // Drops the trailing comma left by the last appended value.
@@ -159,7 +159,7 @@ namespace DataLayer.Helper
                         actualRecord = actualRecord + 1;
                         if (bw != null)
                         {
-                            bw.ReportProgress(Convert.ToInt32(((decimal)actualRecord / (decimal)props) * 100));
+                            bw.ReportProgress(Convert.ToInt32(((decimal)actualRecord / (decimal)expectedRecords) * 100));
 
                             Thread.Sleep(10);
                         }
@@ -176,7 +176,7 @@ namespace DataLayer.Helper
         /// </summary>
         public static void ImportTipusok(BackgroundWorker bw)
         {
-            int props = 10671;
+            int expectedRecords = 10671;
             int actualRecord = 0;
             using (MyEntities ctx = new MyEntities())
             {
@@ -282,7 +282,7 @@ namespace DataLayer.Helper
                         actualRecord = actualRecord + 1;
                         if (bw != null)
                         {
-                            bw.ReportProgress(Convert.ToInt32(((decimal)actualRecord / (decimal)props) * 100));
+                            bw.ReportProgress(Convert.ToInt32(((decimal)actualRecord / (decimal)expectedRecords) * 100));
                         }
                         Thread.Sleep(10);
                     }
@@ -373,9 +373,9 @@ namespace DataLayer.Helper
         /// Maps two characters that the legacy code page yields to the Hungarian letters they stand
         /// for.
         /// </summary>
-        public static string unicodecsere(string inpu)
+        public static string unicodecsere(string input)
         {
-            return inpu.Replace('„','ő').Replace('ù','ű');
+            return input.Replace('„','ő').Replace('ù','ű');
         }
     }
 }

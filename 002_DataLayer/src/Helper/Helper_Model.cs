@@ -47,10 +47,10 @@ namespace DataLayer.Helper
                 t_marka mar = me.t_marka.Where(p => p.markanev == marknev).FirstOrDefault();
                 if (mar != null)
                 {
-                    var t_model = me.t_model.Where(p => p.marka_id == mar.marka_id && p.modelnev == modelnev).FirstOrDefault();
-                    if (t_model != null)
+                    var model = me.t_model.Where(p => p.marka_id == mar.marka_id && p.modelnev == modelnev).FirstOrDefault();
+                    if (model != null)
                     {
-                        result = t_model.model_id;
+                        result = model.model_id;
                     }
                 }
             }
@@ -99,11 +99,11 @@ namespace DataLayer.Helper
         /// <summary>
         /// Does nothing when no model has this id.
         /// </summary>
-        public static void Delete(int _current_modelid)
+        public static void Delete(int modelid)
         {
             using (MyEntities me = new MyEntities())
             {
-                t_model e = me.t_model.Where(m => m.model_id == _current_modelid).SingleOrDefault();
+                t_model e = me.t_model.Where(m => m.model_id == modelid).SingleOrDefault();
                 if (e != null)
                 {
                     me.DeleteObject(e);
