@@ -233,11 +233,11 @@ namespace Alrivel.Winapp
                     // The message is shown first, then the exception goes on to the caller.
                     throw new ApplicationException("Nem létezö formtype");
                 }
-                mybaseform f = (mybaseform)Activator.CreateInstance(t);
-                ((myeditform)f).ItemID = 0;
+                myeditform f = (myeditform)Activator.CreateInstance(t);
+                f.ItemID = 0;
                 if (mode == EditMode.NewItem)
                 {
-                    ((myeditform)f).ItemID = 0;
+                    f.ItemID = 0;
                 }
                 else
                 {
@@ -251,31 +251,31 @@ namespace Alrivel.Winapp
                     if (cell == null)
                     {
                         MessageBox.Show("Nincs code oszlop, igy nem tudom az aktuális sort szerkeszteni" , Alrivel.Winapp.Properties.Resources.MSG_FIGYELEM, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        ((myeditform)f).ItemID = -1;
+                        f.ItemID = -1;
                     }
                     else
                     {
                         if (isIDInteger)
                         {
-                            ((myeditform)f).ItemID = Convert.ToInt32(cell.Value);
+                            f.ItemID = Convert.ToInt32(cell.Value);
                         }
                         else
                         {
-                            ((myeditform)f).ItemStringID = cell.Value.ToString();
+                            f.ItemStringID = cell.Value.ToString();
                         }
                     }
                 }
-                if (((myeditform)f).ItemID != -1)
+                if (f.ItemID != -1)
                 {
-                    ((myeditform)f).ShowDialog();
+                    f.ShowDialog();
                     f.Dispose();
                     // A positive ItemID or a non-empty ItemStringID left by the edit form marks
                     // the row to reselect. Otherwise the current grid row is remembered before the
                     // reload.
-                    if (((myeditform)f).ItemID > 0 || (((myeditform)f).ItemStringID != null && ((myeditform)f).ItemStringID.Length > 0))
+                    if (f.ItemID > 0 || (f.ItemStringID != null && f.ItemStringID.Length > 0))
                     {
-                        this.oldItemID = ((myeditform)f).ItemID;
-                        this.oldItemStringID = ((myeditform)f).ItemStringID;
+                        this.oldItemID = f.ItemID;
+                        this.oldItemStringID = f.ItemStringID;
                     }
                     else
                     {
@@ -286,9 +286,9 @@ namespace Alrivel.Winapp
 
                     // A new item saved while picking is returned straight away, as if it had been
                     // selected.
-                    if (((myeditform)f).ItemID > 0 && mode == EditMode.NewItem && this.Displaymode == WorkMode.Selector)
+                    if (f.ItemID > 0 && mode == EditMode.NewItem && this.Displaymode == WorkMode.Selector)
                     {
-                        retvalue = ((myeditform)f).ItemID;
+                        retvalue = f.ItemID;
                         this.Close();
                     }
 

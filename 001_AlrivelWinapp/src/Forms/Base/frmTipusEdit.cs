@@ -37,7 +37,7 @@ namespace Alrivel.Winapp.Forms.Base
             // gyartido is not bound, so it is filled by hand. The gyart1 and gyart2 assignments
             // below fire TextChanged, which rebuilds gyartido from them and can replace this
             // stored value.
-            gyartidoTextBox.Text = ((t_tipusadat)Item).gyartido;
+            gyartidoTextBox.Text = _tipus.gyartido;
             gyart1TextBox.Text = _tipus.gyart1.ToString();
             gyart2TextBox.Text = _tipus.gyart2.ToString();
 
