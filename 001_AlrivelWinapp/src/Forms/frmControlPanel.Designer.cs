@@ -18,9 +18,9 @@ namespace Alrivel.Winapp.Forms
             this.btnTipus = new System.Windows.Forms.Button();
             this.btnImport = new System.Windows.Forms.Button();
             this.btnMeretkeres = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnXRef = new System.Windows.Forms.Button();
             this.btnPrintKatalog = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnPrintText = new System.Windows.Forms.Button();
             this.txtPort = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.txtSzoveg = new System.Windows.Forms.TextBox();
@@ -70,17 +70,17 @@ namespace Alrivel.Winapp.Forms
             this.btnMeretkeres.UseVisualStyleBackColor = true;
             this.btnMeretkeres.Click += new System.EventHandler(this.btnMeretKeres_Click);
             // 
-            // button2
+            // btnXRef
             // 
-            this.button2.Image = global::Alrivel.Winapp.Properties.Resources._1379127855_30;
-            this.button2.Location = new System.Drawing.Point(138, 12);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(120, 100);
-            this.button2.TabIndex = 5;
-            this.button2.Text = "Referenciák (F4)";
-            this.button2.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.btnXRef_Click);
+            this.btnXRef.Image = global::Alrivel.Winapp.Properties.Resources._1379127855_30;
+            this.btnXRef.Location = new System.Drawing.Point(138, 12);
+            this.btnXRef.Name = "btnXRef";
+            this.btnXRef.Size = new System.Drawing.Size(120, 100);
+            this.btnXRef.TabIndex = 5;
+            this.btnXRef.Text = "Referenciák (F4)";
+            this.btnXRef.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btnXRef.UseVisualStyleBackColor = true;
+            this.btnXRef.Click += new System.EventHandler(this.btnXRef_Click);
             // 
             // btnPrintKatalog
             // 
@@ -94,15 +94,15 @@ namespace Alrivel.Winapp.Forms
             this.btnPrintKatalog.UseVisualStyleBackColor = true;
             this.btnPrintKatalog.Click += new System.EventHandler(this.btnPrintKatalog_Click);
             // 
-            // button1
+            // btnPrintText
             // 
-            this.button1.Location = new System.Drawing.Point(19, 164);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(142, 23);
-            this.button1.TabIndex = 8;
-            this.button1.Text = "matrix nyomtatás text";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnPrintText.Location = new System.Drawing.Point(19, 164);
+            this.btnPrintText.Name = "btnPrintText";
+            this.btnPrintText.Size = new System.Drawing.Size(142, 23);
+            this.btnPrintText.TabIndex = 8;
+            this.btnPrintText.Text = "matrix nyomtatás text";
+            this.btnPrintText.UseVisualStyleBackColor = true;
+            this.btnPrintText.Click += new System.EventHandler(this.btnPrintText_Click);
             // 
             // txtPort
             // 
@@ -157,7 +157,7 @@ namespace Alrivel.Winapp.Forms
             this.groupBox1.Controls.Add(this.txtPort);
             this.groupBox1.Controls.Add(this.btnImport);
             this.groupBox1.Controls.Add(this.label2);
-            this.groupBox1.Controls.Add(this.button1);
+            this.groupBox1.Controls.Add(this.btnPrintText);
             this.groupBox1.Controls.Add(this.txtSzoveg);
             this.groupBox1.Controls.Add(this.label1);
             this.groupBox1.Location = new System.Drawing.Point(262, 224);
@@ -238,7 +238,7 @@ namespace Alrivel.Winapp.Forms
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.btnPrintXRef);
             this.Controls.Add(this.btnPrintKatalog);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnXRef);
             this.Controls.Add(this.btnMeretkeres);
             this.Controls.Add(this.btnTipus);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -258,9 +258,9 @@ namespace Alrivel.Winapp.Forms
         private System.Windows.Forms.Button btnTipus;
         private System.Windows.Forms.Button btnImport;
         private System.Windows.Forms.Button btnMeretkeres;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnXRef;
         private System.Windows.Forms.Button btnPrintKatalog;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnPrintText;
         private System.Windows.Forms.TextBox txtPort;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox txtSzoveg;

@@ -99,7 +99,7 @@ namespace Alrivel.Winapp.Forms
             GUIHelper.PrintKatalog();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnPrintText_Click(object sender, EventArgs e)
         {
             PrintFactory.sendTextToLPT1(txtSzoveg.Text,txtPort.Text);
         }
