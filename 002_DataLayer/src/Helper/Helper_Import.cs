@@ -241,11 +241,9 @@ namespace DataLayer.Helper
                             modelek.Add(mod1);
                         }
 
-                        Int32 modelid = mod1.model_id;
-
                         t_tipusadat _tipusadat = new t_tipusadat();
 
-                        _tipusadat.model_id = modelid;
+                        _tipusadat.model_id = mod1.model_id;
                         _tipusadat.motor = unicodecsere(rdr["cat_mot"].ToString());
                         _tipusadat.filter1 = rdr["cat_fi1"].ToString().Trim();
                         _tipusadat.filter2 = rdr["cat_fi2"].ToString().Trim();
